@@ -4,6 +4,7 @@ using System.Web;
 using System.Web.Hosting;
 using System.Web.Mvc;
 using System.Web.Routing;
+using WebApplication.Models;
 using Xunit;
 
 namespace WebApplication
@@ -34,6 +35,15 @@ namespace WebApplication
             Assert.Equal("5", route.Values["id"].ToString());
             Assert.NotNull(Route("api/items"));
             Assert.Null(Route("items"));
+        }
+
+        [Fact]
+        public void GetPathGivesRootOrGSite()
+        {
+            MakeContext("");
+            Assert.Equal("http://127.0.0.1", Utility.Get_Path());
+            MakeContext("api/items");
+            Assert.Equal("http://127.0.0.1/Backend", Utility.Get_Path());
         }
     }
 }

@@ -1,0 +1,2 @@
+<%@ Page Inherits="System.Web.Mvc.ViewPage" %>
+<h1>Error</h1>
