@@ -44,6 +44,8 @@ namespace WebApplication
             Assert.Equal("http://127.0.0.1", Utility.Get_Path());
             MakeContext("api/items");
             Assert.Equal("http://127.0.0.1/Backend", Utility.Get_Path());
+            MakeContext("1");
+            Assert.Equal("http://127.0.0.1/Backend", Utility.Get_Path());
         }
     }
 }

@@ -22,7 +22,7 @@ namespace WebApplication.Models
                 _path = _path.Remove(_path.Length - 1);
             }
             else
-                _path = HttpContext.Current.Request.Url.GetLeftPart(UriPartial.Path).Replace(HttpContext.Current.Request.Url.AbsolutePath, "") + GetGSite();
+                _path = HttpContext.Current.Request.Url.GetLeftPart(UriPartial.Authority) + GetGSite();
 
             return _path;
         }
